@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 using System.Data.SQLite;
@@ -77,7 +78,7 @@ namespace HydrologyVA
             
             // This local hides the static targetRFdb field, which these lookups never set. The
             // database file must sit beside the executable.
-            string targetRFdb = Application.StartupPath + "\\VATR55STORM.rfdb";
+            string targetRFdb = Path.Combine(Application.StartupPath, "VATR55STORM.rfdb");
 
             string myquery=null;
             myquery = "";
@@ -136,7 +137,7 @@ namespace HydrologyVA
         public static void RMrainfall_coeff(string current_noaastation)
         {
 
-            string targetRFdb = Application.StartupPath + "\\VARMSTORM.rfdb";
+            string targetRFdb = Path.Combine(Application.StartupPath, "VARMSTORM.rfdb");
 
             string myquery = null;
             myquery = "";

@@ -443,7 +443,7 @@ namespace HydrologyVA
 				// for a natural rural basin (M 4.64, E 0.42) with L = 4 mi and S = 16 ft/mi: 4/4 =
 				// 1, so T = 4.64 h. A negative slope makes Math.Pow return NaN without throwing,
 				// so the catch does not fire.
-				timelag = TLM * Math.Pow(Lmile / conv / conv / Math.Pow(Slope, 0.5), TLE);
+				timelag = TLM * Math.Pow(Lmile / conv / Math.Pow(Slope, 0.5), TLE);
 				txtTimeLag.Text = timelag.ToString("0.00");
 			}
 			catch (Exception ex)

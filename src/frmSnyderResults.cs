@@ -1,4 +1,3 @@
-using obvotro;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1105,6 +1105,7 @@ namespace HydrologyVA
             this.county.Name = "county";
             this.county.Size = new System.Drawing.Size(159, 23);
             this.county.TabIndex = 0;
+            this.county.SelectedValueChanged += new System.EventHandler(this.county_SelectedValueChanged);
             // 
             // Label2
             // 

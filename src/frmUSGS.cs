@@ -139,6 +139,7 @@ namespace HydrologyVA
                 RPF = (Math.Pow(10.0, logQ));
                 txtARPF2.Text = logQ.ToString("0.00");
                 txtARP2.Text = RPF.ToString("0.00");
+                strARPF2 = txtARP2.Text;
             }
 
             if (jindex == 1)
@@ -162,6 +163,7 @@ namespace HydrologyVA
                 RPF = (Math.Pow(10.0, logQ));
                 txtARPF10.Text = logQ.ToString("0.00");
                 txtARP10.Text = RPF.ToString("0.00");
+                strARPF10 = txtARP10.Text;
 
             }
 
@@ -174,6 +176,7 @@ namespace HydrologyVA
                 RPF = (Math.Pow(10.0, logQ));
                 txtARPF25.Text = logQ.ToString("0.00");
                 txtARP25.Text = RPF.ToString("0.00");
+                strARPF25 = txtARP25.Text;
 
             }
 
@@ -186,6 +189,7 @@ namespace HydrologyVA
                 RPF = (Math.Pow(10.0, logQ));
                 txtARPF50.Text = logQ.ToString("0.00");
                 txtARP50.Text = RPF.ToString("0.00");
+                strARPF50 = txtARP50.Text;
 
             }
 
@@ -198,6 +202,7 @@ namespace HydrologyVA
                 RPF = (Math.Pow(10.0, logQ));
                 txtARPF100.Text = logQ.ToString("0.00");
                 txtARP100.Text = RPF.ToString("0.00");
+                strARPF100 = txtARP100.Text;
 
             }
 
