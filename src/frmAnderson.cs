@@ -1014,18 +1014,15 @@ namespace HydrologyVA
 			this.CheckBoxes.Width = 65;
 			this.Column1.HeaderText = "Sub Area Description";
 			this.Column1.Name = "Column1";
-			this.Column1.ReadOnly = true;
 			this.Column1.Width = 275;
 			this.Column2.HeaderText = "Areas (Acres)";
 			this.Column2.Name = "Column2";
-			this.Column2.ReadOnly = true;
 			this.Column2.Width = 75;
 			dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
 			dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
 			this.Column3.DefaultCellStyle = dataGridViewCellStyle2;
 			this.Column3.HeaderText = "Imp Areas (Acres)";
 			this.Column3.Name = "Column3";
-			this.Column3.ReadOnly = true;
 			this.gbTimeLag.BackColor = System.Drawing.SystemColors.Control;
 			this.gbTimeLag.Controls.Add(this.txtLandUse);
 			this.gbTimeLag.Controls.Add(this.Label3);

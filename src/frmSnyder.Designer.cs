@@ -664,14 +664,12 @@ namespace HydrologyVA
             // 
             this.Column1.HeaderText = "Sub Area Description";
             this.Column1.Name = "Column1";
-            this.Column1.ReadOnly = true;
             this.Column1.Width = 175;
             // 
             // Column2
             // 
             this.Column2.HeaderText = "Areas (Acres)";
             this.Column2.Name = "Column2";
-            this.Column2.ReadOnly = true;
             this.Column2.Width = 75;
             // 
             // Column3
@@ -681,7 +679,6 @@ namespace HydrologyVA
             this.Column3.DefaultCellStyle = dataGridViewCellStyle2;
             this.Column3.HeaderText = "Imp Areas (Acres)";
             this.Column3.Name = "Column3";
-            this.Column3.ReadOnly = true;
             // 
             // GroupBox1
             // 

@@ -99,7 +99,7 @@ namespace HydrologyVA
 			this.label2.Location = new System.Drawing.Point(20, 58);
 			this.label2.Name = "label2";
 			this.label2.Size = new System.Drawing.Size(400, 15);
-			this.label2.Text = "24-Hour Rainfall Depth (In.)  Frequency (Years)";
+			this.label2.Text = "24-Hour Rainfall Depth (In.) by Frequency (Years)";
 			// 
 			// lblFreq1
 			// 

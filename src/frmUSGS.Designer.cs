@@ -1271,14 +1271,12 @@ namespace HydrologyVA
             // 
             this.Column1.HeaderText = "Sub Area Description";
             this.Column1.Name = "Column1";
-            this.Column1.ReadOnly = true;
             this.Column1.Width = 175;
             // 
             // Column2
             // 
             this.Column2.HeaderText = "Areas (Acres)";
             this.Column2.Name = "Column2";
-            this.Column2.ReadOnly = true;
             this.Column2.Width = 75;
             // 
             // frmUSGS

@@ -65,8 +65,8 @@ namespace HydrologyVA.Tests
         }
 
         /// <summary>
-        /// Picks the number of sub-areas, then fills one checked grid row per entry:
-        /// description, area and, where given, impervious area.
+        /// Picks the number of sub-areas, then for each entry checks its grid row and types its
+        /// description, area and, where given, impervious area into the cells.
         /// </summary>
         public static void Rows(Form form, string countList, params string[][] rows)
         {
@@ -74,9 +74,20 @@ namespace HydrologyVA.Tests
             DataGridView grid = Get<DataGridView>(form, "dataGridView1");
             for (int i = 0; i < rows.Length; i++)
             {
-                grid.Rows[i].Cells[0].Value = true;
+                grid.CurrentCell = grid.Rows[i].Cells[0];
+                grid.BeginEdit(false);
+                ((IDataGridViewEditingCell)grid.CurrentCell).EditingCellFormattedValue = true;
+                grid.NotifyCurrentCellDirty(true);
+                Raise(grid, "OnCellContentClick", new DataGridViewCellEventArgs(0, i));
+                grid.EndEdit();
                 for (int j = 0; j < rows[i].Length; j++)
-                    grid.Rows[i].Cells[j + 1].Value = rows[i][j];
+                {
+                    grid.CurrentCell = grid.Rows[i].Cells[j + 1];
+                    if (!grid.BeginEdit(true))
+                        throw new InvalidOperationException("Cell " + (j + 1) + " of row " + i + " cannot be edited");
+                    grid.EditingControl.Text = rows[i][j];
+                    grid.EndEdit();
+                }
             }
         }
 

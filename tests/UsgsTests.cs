@@ -29,6 +29,9 @@ namespace HydrologyVA.Tests
             // Accomack's 2-year row: B 94.6, D 13.5, E 0.87; 94.6 / 133.5^0.87 x 2 = 2.678.
             Assert.Equal("2.68", Ui.Text(form, "txtRI2"));
             Assert.Equal("2.68", frmUSGS.strRI2);
+            // Choosing another county reloads its coefficients into the hidden boxes.
+            Ui.Pick(form, "county", "Albemarle");
+            Assert.Equal(new[] { "77.2", "12", "0.85" }, Ui.Texts(form, "txtB2", "txtD2", "txtE2"));
             form.Close();
         }
 
