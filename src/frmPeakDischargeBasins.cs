@@ -8,7 +8,7 @@ namespace HydrologyVA
 	/// </summary>
 	public class frmPeakDischargeBasins : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.PictureBox pbMap;
+		protected System.Windows.Forms.PictureBox pbMap;
 		private System.Windows.Forms.Button btnClose;
 
 		private void InitializeComponent()

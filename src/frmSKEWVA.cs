@@ -1,67 +1,18 @@
-using System;
-using System.Windows.Forms;
-
 namespace HydrologyVA
 {
 	/// <summary>
 	/// Map of generalized skew coefficients, opened beside the skew box of the Log-Pearson form.
+	/// It is the regions map dialog showing its own image and title.
 	/// </summary>
-	public class frmSKEWVA : System.Windows.Forms.Form
+	public class frmSKEWVA : frmPeakDischargeBasins
 	{
-		private System.Windows.Forms.PictureBox pbMap;
-		private System.Windows.Forms.Button btnClose;
-
-		private void InitializeComponent()
-		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSKEWVA));
-			this.pbMap = new System.Windows.Forms.PictureBox();
-			this.btnClose = new System.Windows.Forms.Button();
-			((System.ComponentModel.ISupportInitialize)(this.pbMap)).BeginInit();
-			this.SuspendLayout();
-			// 
-			// pbMap
-			// 
-			this.pbMap.Image = ((System.Drawing.Image)(resources.GetObject("pbMap.Image")));
-			this.pbMap.Location = new System.Drawing.Point(12, 12);
-			this.pbMap.Name = "pbMap";
-			this.pbMap.Size = new System.Drawing.Size(760, 420);
-			this.pbMap.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-			this.pbMap.TabIndex = 0;
-			this.pbMap.TabStop = false;
-			// 
-			// btnClose
-			// 
-			this.btnClose.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.btnClose.Location = new System.Drawing.Point(346, 442);
-			this.btnClose.Name = "btnClose";
-			this.btnClose.Size = new System.Drawing.Size(93, 23);
-			this.btnClose.TabIndex = 1;
-			this.btnClose.Text = "CLOSE";
-			this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
-			// 
-			// frmSKEWVA
-			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(784, 477);
-			this.Controls.Add(this.pbMap);
-			this.Controls.Add(this.btnClose);
-			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-			this.Name = "frmSKEWVA";
-			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-			this.Text = "SKEW COEFFICIENT MAP";
-			((System.ComponentModel.ISupportInitialize)(this.pbMap)).EndInit();
-			this.ResumeLayout(false);
-		}
-
 		public frmSKEWVA()
 		{
-			InitializeComponent();
-		}
-
-		private void btnClose_Click(object sender, EventArgs e)
-		{
-			this.Close();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSKEWVA));
+			this.pbMap.Image = ((System.Drawing.Image)(resources.GetObject("pbMap.Image")));
+			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+			this.Name = "frmSKEWVA";
+			this.Text = "SKEW COEFFICIENT MAP";
 		}
 	}
 }

@@ -199,7 +199,7 @@ namespace HydrologyVA
 			this.txtA.Name = "txtA";
 			this.txtA.ReadOnly = true;
 			this.txtA.Size = new System.Drawing.Size(80, 21);
-			this.txtA.TabIndex = 0;
+			this.txtA.TabStop = false;
 			// 
 			// txtRI2
 			// 
@@ -207,14 +207,14 @@ namespace HydrologyVA
 			this.txtRI2.Name = "txtRI2";
 			this.txtRI2.ReadOnly = true;
 			this.txtRI2.Size = new System.Drawing.Size(80, 21);
-			this.txtRI2.TabIndex = 1;
+			this.txtRI2.TabStop = false;
 			// 
 			// txtSL
 			// 
 			this.txtSL.Location = new System.Drawing.Point(280, 76);
 			this.txtSL.Name = "txtSL";
 			this.txtSL.Size = new System.Drawing.Size(80, 21);
-			this.txtSL.TabIndex = 2;
+			this.txtSL.TabIndex = 0;
 			this.txtSL.KeyUp += new System.Windows.Forms.KeyEventHandler(this.validatedecimal);
 			// 
 			// txtST
@@ -222,7 +222,7 @@ namespace HydrologyVA
 			this.txtST.Location = new System.Drawing.Point(280, 104);
 			this.txtST.Name = "txtST";
 			this.txtST.Size = new System.Drawing.Size(80, 21);
-			this.txtST.TabIndex = 3;
+			this.txtST.TabIndex = 1;
 			this.txtST.KeyUp += new System.Windows.Forms.KeyEventHandler(this.validatedecimal);
 			// 
 			// txtBDF
@@ -230,7 +230,7 @@ namespace HydrologyVA
 			this.txtBDF.Location = new System.Drawing.Point(280, 132);
 			this.txtBDF.Name = "txtBDF";
 			this.txtBDF.Size = new System.Drawing.Size(80, 21);
-			this.txtBDF.TabIndex = 4;
+			this.txtBDF.TabIndex = 2;
 			this.txtBDF.KeyUp += new System.Windows.Forms.KeyEventHandler(this.validatedecimal);
 			// 
 			// txtIA
@@ -238,7 +238,7 @@ namespace HydrologyVA
 			this.txtIA.Location = new System.Drawing.Point(280, 160);
 			this.txtIA.Name = "txtIA";
 			this.txtIA.Size = new System.Drawing.Size(80, 21);
-			this.txtIA.TabIndex = 5;
+			this.txtIA.TabIndex = 3;
 			this.txtIA.KeyUp += new System.Windows.Forms.KeyEventHandler(this.validatedecimal);
 			// 
 			// txtRQ2
@@ -247,7 +247,7 @@ namespace HydrologyVA
 			this.txtRQ2.Name = "txtRQ2";
 			this.txtRQ2.ReadOnly = true;
 			this.txtRQ2.Size = new System.Drawing.Size(60, 21);
-			this.txtRQ2.TabIndex = 6;
+			this.txtRQ2.TabStop = false;
 			// 
 			// txtRQ10
 			// 
@@ -255,7 +255,7 @@ namespace HydrologyVA
 			this.txtRQ10.Name = "txtRQ10";
 			this.txtRQ10.ReadOnly = true;
 			this.txtRQ10.Size = new System.Drawing.Size(60, 21);
-			this.txtRQ10.TabIndex = 7;
+			this.txtRQ10.TabStop = false;
 			// 
 			// txtRQ25
 			// 
@@ -263,7 +263,7 @@ namespace HydrologyVA
 			this.txtRQ25.Name = "txtRQ25";
 			this.txtRQ25.ReadOnly = true;
 			this.txtRQ25.Size = new System.Drawing.Size(60, 21);
-			this.txtRQ25.TabIndex = 8;
+			this.txtRQ25.TabStop = false;
 			// 
 			// txtRQ50
 			// 
@@ -271,7 +271,7 @@ namespace HydrologyVA
 			this.txtRQ50.Name = "txtRQ50";
 			this.txtRQ50.ReadOnly = true;
 			this.txtRQ50.Size = new System.Drawing.Size(60, 21);
-			this.txtRQ50.TabIndex = 9;
+			this.txtRQ50.TabStop = false;
 			// 
 			// txtRQ100
 			// 
@@ -279,7 +279,7 @@ namespace HydrologyVA
 			this.txtRQ100.Name = "txtRQ100";
 			this.txtRQ100.ReadOnly = true;
 			this.txtRQ100.Size = new System.Drawing.Size(60, 21);
-			this.txtRQ100.TabIndex = 10;
+			this.txtRQ100.TabStop = false;
 			// 
 			// txtUQ2
 			// 
@@ -287,7 +287,7 @@ namespace HydrologyVA
 			this.txtUQ2.Name = "txtUQ2";
 			this.txtUQ2.ReadOnly = true;
 			this.txtUQ2.Size = new System.Drawing.Size(60, 21);
-			this.txtUQ2.TabIndex = 11;
+			this.txtUQ2.TabStop = false;
 			// 
 			// txtUQ10
 			// 
@@ -295,7 +295,7 @@ namespace HydrologyVA
 			this.txtUQ10.Name = "txtUQ10";
 			this.txtUQ10.ReadOnly = true;
 			this.txtUQ10.Size = new System.Drawing.Size(60, 21);
-			this.txtUQ10.TabIndex = 12;
+			this.txtUQ10.TabStop = false;
 			// 
 			// txtUQ25
 			// 
@@ -303,7 +303,7 @@ namespace HydrologyVA
 			this.txtUQ25.Name = "txtUQ25";
 			this.txtUQ25.ReadOnly = true;
 			this.txtUQ25.Size = new System.Drawing.Size(60, 21);
-			this.txtUQ25.TabIndex = 13;
+			this.txtUQ25.TabStop = false;
 			// 
 			// txtUQ50
 			// 
@@ -311,7 +311,7 @@ namespace HydrologyVA
 			this.txtUQ50.Name = "txtUQ50";
 			this.txtUQ50.ReadOnly = true;
 			this.txtUQ50.Size = new System.Drawing.Size(60, 21);
-			this.txtUQ50.TabIndex = 14;
+			this.txtUQ50.TabStop = false;
 			// 
 			// txtUQ100
 			// 
@@ -319,14 +319,14 @@ namespace HydrologyVA
 			this.txtUQ100.Name = "txtUQ100";
 			this.txtUQ100.ReadOnly = true;
 			this.txtUQ100.Size = new System.Drawing.Size(60, 21);
-			this.txtUQ100.TabIndex = 15;
+			this.txtUQ100.TabStop = false;
 			// 
 			// btnCompute
 			// 
 			this.btnCompute.Location = new System.Drawing.Point(150, 300);
 			this.btnCompute.Name = "btnCompute";
 			this.btnCompute.Size = new System.Drawing.Size(100, 25);
-			this.btnCompute.TabIndex = 16;
+			this.btnCompute.TabIndex = 4;
 			this.btnCompute.Text = "COMPUTE";
 			this.btnCompute.Click += new System.EventHandler(this.btnCompute_Click);
 			// 
@@ -335,7 +335,7 @@ namespace HydrologyVA
 			this.btnExit.Location = new System.Drawing.Point(290, 300);
 			this.btnExit.Name = "btnExit";
 			this.btnExit.Size = new System.Drawing.Size(100, 25);
-			this.btnExit.TabIndex = 17;
+			this.btnExit.TabIndex = 5;
 			this.btnExit.Text = "EXIT";
 			this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
 			// 
