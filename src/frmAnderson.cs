@@ -461,6 +461,7 @@ namespace HydrologyVA
 			printPreviewDialog.Document = printDocument;
 			// Preview and Print share PrintDocument1_PrintPage, so both produce the same layout.
 			printPreviewDialog.ShowDialog();
+			printPreviewDialog.Dispose();
 		}
 
 		private void btnPrinterOption_Click(object sender, EventArgs e)
@@ -478,6 +479,7 @@ namespace HydrologyVA
 			{
 				MessageBox.Show("Print Cancelled");
 			}
+			printDialog.Dispose();
 		}
 
 		private void PrintDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)

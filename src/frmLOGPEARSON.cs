@@ -764,6 +764,7 @@ namespace HydrologyVA
 		{
 			Form skf = new frmSKEWVA();
 			skf.ShowDialog(this);
+			skf.Dispose();
 		}
 
 		private void btnResults_Click(object sender, EventArgs e)

@@ -229,6 +229,7 @@ namespace HydrologyVA
             // Set before the dialog opens, so the results window sees the current station.
             currentnoaa_station = noaa_station.Text;
             frm.ShowDialog(this);
+            frm.Dispose();
         }
 
         private void txtRCApts_SelectedValueChanged(object sender, EventArgs e)

@@ -631,6 +631,7 @@ namespace HydrologyVA
 			printDocument.PrintPage += this.PrintDocument1_PrintPage;
 			printPreviewDialog.Document = printDocument;
 			printPreviewDialog.ShowDialog();
+			printPreviewDialog.Dispose();
 		}
 
 		/// <summary>
@@ -656,6 +657,7 @@ namespace HydrologyVA
 			{
 				printDocument.Print();
 			}
+			printDialog.Dispose();
 		}
 
 		/// <summary>

@@ -352,6 +352,7 @@ namespace HydrologyVA
 			TR55area = null;
 			Form frm = new frmTR55SubAreas();
 			frm.ShowDialog(this);
+			frm.Dispose();
 			if (TR55area == null)
 			{
 				return;

@@ -256,6 +256,7 @@ namespace HydrologyVA
 			 PrintDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(PrintDocument1_PrintPage);
 			 PrintPreviewDialog1.Document = PrintDocument1;
 			 PrintPreviewDialog1.ShowDialog();
+			 PrintPreviewDialog1.Dispose();
 		}
 
         /// <summary>
@@ -279,6 +280,7 @@ namespace HydrologyVA
                 MessageBox.Show("Print Cancelled");
 
             }
+            PrintDialog1.Dispose();
 
         }
 
@@ -421,6 +423,7 @@ namespace HydrologyVA
 
             Form frm = new frmPeakDischargeBasins();
             frm.ShowDialog(this);
+            frm.Dispose();
 
         }
 
@@ -576,6 +579,7 @@ namespace HydrologyVA
             {
                 Form frm = new frmUSGSurban();
                 frm.ShowDialog(this);
+                frm.Dispose();
             }
             rbADJuc2.Checked = true;
 

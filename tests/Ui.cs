@@ -92,15 +92,13 @@ namespace HydrologyVA.Tests
         }
 
         /// <summary>
-        /// Runs act; each form it opens is handed to answer, then closed and, once act returns,
-        /// disposed. Returns what was opened: a message box by its message, any other form by its
-        /// class name.
+        /// Runs act; each form it opens is handed to answer, then closed. Returns what was opened:
+        /// a message box by its message, any other form by its class name.
         /// </summary>
         public static List<string> Dialogs(Action act, Action<Form> answer = null)
         {
             List<string> opened = new List<string>();
             List<Form> known = Application.OpenForms.Cast<Form>().ToList();
-            int before = known.Count;
             Exception failure = null;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
@@ -134,7 +132,6 @@ namespace HydrologyVA.Tests
             {
                 timer.Stop();
                 timer.Dispose();
-                known.Skip(before).ToList().ForEach(f => f.Dispose());
             }
             if (failure != null)
                 throw new Exception("Answering a dialog failed", failure);

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -72,22 +73,35 @@ namespace HydrologyVA.Tests
             form.Close();
         }
 
+        /// <summary>
+        /// Ten rounds, then full collections: an urban dialog left undisposed is finalized with its
+        /// message box, whose finalizer lays the dialog out after its font is freed and so ends
+        /// the program.
+        /// </summary>
         [Fact]
         public void Urban_adjustment_with_an_empty_box_reports_and_shows_nothing()
         {
-            frmUSGS form = Compute();
-            string[] errors = null, urban = null;
-            Ui.Dialogs(() => Ui.Get<RadioButton>(form, "rbADJuc1").Checked = true, f =>
+            for (int round = 0; round < 10; round++)
             {
-                Ui.Type(f, "txtSL", "20");
-                Ui.Type(f, "txtST", "5");
-                Ui.Type(f, "txtBDF", "6");
-                errors = Ui.Dialogs(() => Ui.Click(f, "btnCompute")).ToArray();
-                urban = Ui.Texts(f, "txtUQ2", "txtUQ10", "txtUQ25", "txtUQ50", "txtUQ100");
-            });
-            Assert.Equal(new[] { "Compute Urban Discharge Error!" }, errors);
-            Assert.Equal(new[] { "", "", "", "", "" }, urban);
-            form.Close();
+                frmUSGS form = Compute();
+                string[] errors = null, urban = null;
+                Ui.Dialogs(() => Ui.Get<RadioButton>(form, "rbADJuc1").Checked = true, f =>
+                {
+                    Ui.Type(f, "txtSL", "20");
+                    Ui.Type(f, "txtST", "5");
+                    Ui.Type(f, "txtBDF", "6");
+                    errors = Ui.Dialogs(() => Ui.Click(f, "btnCompute")).ToArray();
+                    urban = Ui.Texts(f, "txtUQ2", "txtUQ10", "txtUQ25", "txtUQ50", "txtUQ100");
+                });
+                Assert.Equal(new[] { "Compute Urban Discharge Error!" }, errors);
+                Assert.Equal(new[] { "", "", "", "", "" }, urban);
+                form.Close();
+            }
+            for (int i = 0; i < 3; i++)
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
         }
 
         [Fact]
