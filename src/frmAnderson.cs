@@ -335,8 +335,12 @@ namespace HydrologyVA
 			EL2 = Convert.ToDouble(txtEL2.Text);
 			Elchange = EL2 - EL1;
 			txtELch.Text = Elchange.ToString("0.00");
-			// txtLmi is filled only when the channel-distance box loses focus, so that box has to
-			// be left first.
+			// txtLmi is filled only when the channel-distance box loses focus. Until then the
+			// slope waits for COMPUTE TIME LAG.
+			if (txtLmi.Text == "")
+			{
+				return;
+			}
 			Lmile = Convert.ToDouble(txtLmi.Text);
 			Slope = Elchange / (0.75 * Lmile) * conv;
 			txtSlope.Text = Slope.ToString("0.000");

@@ -349,7 +349,7 @@ namespace HydrologyVA
                              new string[] { "Woods - Hydr. Condition Good", "30", "55", "70", "77" },
                              new string[] { "Farmsteads - buildings, lanes, driveways & surrounding lots", "59", "74", "82", "86" },
                              new string[] { "Herbaceous - mix. of grass, weeds & low-growing brush (minor) H.C. Poor", "-", "80", "87", "93" },
-                             new string[] { "Herbaceous - mix. of grass, weeds & low-growing brush (minor) H.C. Fair", "-", "71", "81", "87" },
+                             new string[] { "Herbaceous - mix. of grass, weeds & low-growing brush (minor) H.C. Fair", "-", "71", "81", "89" },
                              new string[] { "Herbaceous - mix. of grass, weeds & low-growing brush (minor) H.C. Good", "-", "62", "74", "85" },
                              new string[] { "Oak-aspen - mountain brush mix of oak brush, aspen, etc. H.C. Poor", "-", "66", "74", "79" },
                              new string[] { "Oak-aspen - mountain brush mix of oak brush, aspen, etc.H.C. Fair", "-", "48", "57", "63" },

@@ -558,7 +558,7 @@ namespace HydrologyVA
                 txt_RRB25.Text = "0.759";
                 txt_RRA50.Text = "2.740";
                 txt_RRB50.Text = "0.750";
-                txt_RRA100.Text = "2.590";
+                txt_RRA100.Text = "2.890";
                 txt_RRB100.Text = "0.734";
                 txt_RRA200.Text = "3.025";
                 txt_RRB200.Text = "0.719";
@@ -725,7 +725,7 @@ namespace HydrologyVA
                 else
                 {
                 AreaSqM = RareaTotal / 640;
-                txtAreaSqM.Text = (RareaTotal / 100).ToString("0.000");
+                txtAreaSqM.Text = (RareaTotal / 640.0).ToString("0.000");
                 }
 
                 

@@ -58,6 +58,19 @@ namespace HydrologyVA.Tests
         }
 
         [Fact]
+        public void Elevations_left_before_the_channel_distance_wait_for_it()
+        {
+            frmAnderson form = Ui.Show<frmAnderson>();
+            Ui.Type(form, "txtEL1", "500");
+            Ui.Type(form, "txtEL2", "548");
+            Assert.Equal(new[] { "48.00", "" }, Ui.Texts(form, "txtELch", "txtSlope"));
+            Ui.Type(form, "txtLft", "26400");
+            Ui.Click(form, "button1");
+            Assert.Equal(new[] { "5.000", "12.800" }, Ui.Texts(form, "txtLmi", "txtSlope"));
+            form.Close();
+        }
+
+        [Fact]
         public void An_area_with_letters_reports_the_error_and_leaves_totals_blank()
         {
             frmAnderson form = Ui.Show<frmAnderson>();

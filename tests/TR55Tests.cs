@@ -34,6 +34,9 @@ namespace HydrologyVA.Tests
             Assert.False(stayedOpen);
             Assert.Equal(new[] { "Woods - Hydr. Condition Good", "B", "55" }, Ui.Texts(form, "txtCover", "txtHSG", "txtCN"));
             form.Close();
+            form = PickCover("Herbaceous - mix. of grass, weeds & low-growing brush (minor) H.C. Fair", 4, out stayedOpen);
+            Assert.Equal(new[] { "D", "89" }, Ui.Texts(form, "txtHSG", "txtCN"));
+            form.Close();
         }
 
         [Fact]

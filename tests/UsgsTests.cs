@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -33,6 +34,11 @@ namespace HydrologyVA.Tests
             // Choosing another county reloads its coefficients into the hidden boxes.
             Ui.Pick(form, "county", "Albemarle");
             Assert.Equal(new[] { "77.2", "12", "0.85" }, Ui.Texts(form, "txtB2", "txtD2", "txtE2"));
+            // Units typed other than English: the grid still holds acres, shown and used as sq mi.
+            Ui.Get<ComboBox>(form, "txtUnits").Text = "Metric";
+            Ui.Click(form, "btnAccept");
+            Assert.Equal(new[] { "1280.00", "2.000" }, Ui.Texts(form, "RareaT", "txtAreaSqM"));
+            Assert.Equal(2.0, frmUSGS.AreaSqM);
             form.Close();
         }
 
@@ -47,6 +53,21 @@ namespace HydrologyVA.Tests
             Ui.Get<TextBox>(form, "txt_RRA2").Text = "9";
             Ui.Click(form, "cmdClear1");
             Assert.Equal(new[] { "1.758", "0.659", "" }, Ui.Texts(form, "txt_RRA2", "txt_RRB2", "txtARPF2"));
+            form.Close();
+        }
+
+        [Fact]
+        public void Every_region_gives_peaks_that_rise_with_the_return_period()
+        {
+            frmUSGS form = Compute();
+            foreach (string region in Ui.Get<ComboBox>(form, "txtRegion").Items)
+            {
+                Ui.Pick(form, "txtRegion", region);
+                Ui.Click(form, "ComputeRMQ");
+                double[] flows = Ui.Texts(form, Flows).Select(double.Parse).ToArray();
+                for (int i = 1; i < flows.Length; i++)
+                    Assert.True(flows[i] > flows[i - 1], region + ": " + string.Join(", ", flows));
+            }
             form.Close();
         }
 
