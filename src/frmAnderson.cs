@@ -412,9 +412,7 @@ namespace HydrologyVA
 			}
 			catch (Exception ex)
 			{
-				// The second argument of MessageBox.Show is the caption, so the exception message
-				// appears in the title bar.
-				MessageBox.Show("Comupte Discharge Error!", ex.Message);
+				MessageBox.Show(ex.Message, "Comupte Discharge Error!");
 			}
 		}
 
@@ -452,7 +450,7 @@ namespace HydrologyVA
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show("Time Lag Data Error!", ex.Message);
+				MessageBox.Show(ex.Message, "Time Lag Data Error!");
 			}
 		}
 
@@ -466,6 +464,7 @@ namespace HydrologyVA
 			// Preview and Print share PrintDocument1_PrintPage, so both produce the same layout.
 			printPreviewDialog.ShowDialog();
 			printPreviewDialog.Dispose();
+			printDocument.Dispose();
 		}
 
 		private void btnPrinterOption_Click(object sender, EventArgs e)
@@ -484,6 +483,7 @@ namespace HydrologyVA
 				MessageBox.Show("Print Cancelled");
 			}
 			printDialog.Dispose();
+			printDocument.Dispose();
 		}
 
 		private void PrintDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
@@ -498,6 +498,7 @@ namespace HydrologyVA
 				e.Graphics.DrawString("UNITS:  ", font, Brushes.Black, 350f, 140f);
 				e.Graphics.DrawString(txtUnits.Text, font, Brushes.Black, 450f, 140f);
 				e.Graphics.DrawString("INPUT DATA", font, Brushes.Black, 350f, 160f);
+				font.Dispose();
 				font = new Font("AtxtIAl", 11f);
 				e.Graphics.DrawString("SUB AREA DESCRIPTION", font, Brushes.Black, 100f, 200f);
 				e.Graphics.DrawString(dataGridView1.Columns[2].HeaderText, font, Brushes.Black, 355f, 200f);
@@ -567,21 +568,25 @@ namespace HydrologyVA
 				// num never changes and HasMorePages is never set, so the report is always a
 				// single page.
 				e.Graphics.DrawString("PAGE " + (num + 1), font, Brushes.Black, 700f, 1000f);
+				font.Dispose();
 				font = new Font("AtxtIAl", 11f);
-				int left = Left;
-				int right = Right;
-				int top = Top;
-				int bottom = Bottom;
-				int width = Width;
-				int height = Height;
-				int width2 = Width;
-				int height2 = Height;
+				// The border: a letter page with half-inch margins, whose sides meet the rules drawn
+				// from 50 to 800.
+				int left = 50;
+				int right = 50;
+				int top = 50;
+				int bottom = 50;
+				int width = 850;
+				int height = 1100;
+				int width2 = 850;
+				int height2 = 1100;
 				Rectangle oRectangle = new Rectangle(left, top, width2 - left - right, height2 - bottom - top);
 				e.Graphics.DrawRectangle(Pens.Black, oRectangle);
+				font.Dispose();
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show("Print Error!", ex.Message);
+				MessageBox.Show(ex.Message, "Print Error!");
 			}
 		}
 
@@ -659,7 +664,7 @@ namespace HydrologyVA
 				A_saTotal = 0.0;
 				A_IATotal = 0.0;
 				percentIA = 0.0;
-				for (int i = 0; i < 9; i++)
+				for (int i = 0; i < 10; i++)
 				{
 					A_sas[i] = 0.0;
 					A_IAs[i] = 0.0;
@@ -712,7 +717,7 @@ namespace HydrologyVA
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show("Area Data Error!", ex.Message);
+				MessageBox.Show(ex.Message, "Area Data Error!");
 			}
 		}
 
@@ -720,6 +725,7 @@ namespace HydrologyVA
 		{
 			if (e.Control is TextBox)
 			{
+				(e.Control as TextBox).KeyPress -= tb_KeyPress;
 				(e.Control as TextBox).KeyPress += tb_KeyPress;
 			}
 		}

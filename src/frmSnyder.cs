@@ -92,7 +92,10 @@ namespace HydrologyVA
         private void txtBasinL_Leave(object sender, EventArgs e)
         {
             if (txtBasinL.Text == "")
+            {
                 txtBasinL.Text = "0";
+                BasinL = 0;
+            }
             else
             {
                 BasinL = Convert.ToDouble(txtBasinL.Text);               
@@ -102,7 +105,10 @@ namespace HydrologyVA
         private void txtChannelh1_Leave(object sender, EventArgs e)
         {
             if (txtChannelh1.Text == "")
+            {
                 txtChannelh1.Text = "0";
+                Channelh1 = 0;
+            }
             else
             {
                 Channelh1 = Convert.ToDouble(txtChannelh1.Text);               
@@ -114,7 +120,10 @@ namespace HydrologyVA
             try
             {
                 if (txtChannelh2.Text == "")
+                {
                     txtChannelh2.Text = "0";
+                    Channelh2 = 0;
+                }
                 else
                 {
                     Channelh2 = Convert.ToDouble(txtChannelh2.Text);
@@ -140,14 +149,17 @@ namespace HydrologyVA
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Data!", ex.Message);
+                MessageBox.Show(ex.Message, "Data!");
             }
         }
 
         private void txtMannings_Leave(object sender, EventArgs e)
         {            
             if (txtMannings.Text == "")
+            {
                 txtMannings.Text = "0";
+                Mannings = 0;
+            }
             else
             {
                 Mannings = Convert.ToDouble(txtMannings.Text);                
@@ -157,7 +169,10 @@ namespace HydrologyVA
         private void txtSewered_Leave(object sender, EventArgs e)
         {            
             if (txtSewered.Text == "")
+            {
                 txtSewered.Text = "0";
+                Sewered = 0;
+            }
             else
             {
                 Sewered = Convert.ToDouble(txtSewered.Text);
@@ -205,7 +220,7 @@ namespace HydrologyVA
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Compute Tc Error!", ex.Message);
+                MessageBox.Show(ex.Message, "Compute Tc Error!");
             }
         }
         
@@ -305,7 +320,7 @@ namespace HydrologyVA
                 this.txtIASqM.Text = "";
                 this.txtIApercent.Text = "";
                 current_county = county.Text;
-                for (int i = 0; i < 9; i++)
+                for (int i = 0; i < 10; i++)
                 {
                     Rareas[i] = 0;
                     txtIAs[i] = 0;
@@ -363,7 +378,7 @@ namespace HydrologyVA
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Area Data Error!", ex.Message);
+                MessageBox.Show(ex.Message, "Area Data Error!");
             }
         }
 
@@ -383,6 +398,7 @@ namespace HydrologyVA
             if (e.Control is TextBox)
             {
                 TextBox tb = e.Control as TextBox;
+                tb.KeyPress -= new KeyPressEventHandler(tb_KeyPress);
                 tb.KeyPress += new KeyPressEventHandler(tb_KeyPress);
             }
         }

@@ -632,6 +632,7 @@ namespace HydrologyVA
 			printPreviewDialog.Document = printDocument;
 			printPreviewDialog.ShowDialog();
 			printPreviewDialog.Dispose();
+			printDocument.Dispose();
 		}
 
 		/// <summary>
@@ -658,6 +659,7 @@ namespace HydrologyVA
 				printDocument.Print();
 			}
 			printDialog.Dispose();
+			printDocument.Dispose();
 		}
 
 		/// <summary>
@@ -683,6 +685,7 @@ namespace HydrologyVA
 
 			e.Graphics.DrawString("INPUT DATA", printFont, Brushes.Black, 350, 160);
 
+			printFont.Dispose();
 			//Column Headings
 			printFont = new Font("AtxtIAl", 11.0f);
 			e.Graphics.DrawString("SUB AREA DESCRIPTION", printFont, Brushes.Black, 100, 180);
@@ -912,11 +915,14 @@ namespace HydrologyVA
 			e.Graphics.DrawLine(Pens.Black, 50, 1000, 800, 1000);
 
 			e.Graphics.DrawString("COPYRIGHT 2014; OBVOTRO, INC.", printFont, Brushes.Black, 50, 1010);
-			e.Graphics.DrawString("PAGE " + pageno.ToString() + 1, printFont, Brushes.Black, 700, 1010);
+			e.Graphics.DrawString("PAGE " + (pageno + 1), printFont, Brushes.Black, 700, 1010);
 
+			printFont.Dispose();
 			printFont = new Font("AtxtIAl", 11.0f);
-			rect = new Rectangle(Left, Top, Width - Left - Right, Height - Bottom - Top);
+			// The border: a letter page with half-inch margins, whose sides meet the rules.
+			rect = new Rectangle(50, 50, 750, 1000);
 			e.Graphics.DrawRectangle(Pens.Black, rect);
+			printFont.Dispose();
 
 		}
 

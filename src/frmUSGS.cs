@@ -238,9 +238,7 @@ namespace HydrologyVA
             }
             catch (Exception er)
             {
-                // In this MessageBox.Show overload the second argument is the caption, so the
-                // exception text appears in the title bar.
-                MessageBox.Show("Compute Discharge Error!", er.Message);
+                MessageBox.Show(er.Message, "Compute Discharge Error!");
             }
     }
 
@@ -257,6 +255,7 @@ namespace HydrologyVA
 			 PrintPreviewDialog1.Document = PrintDocument1;
 			 PrintPreviewDialog1.ShowDialog();
 			 PrintPreviewDialog1.Dispose();
+			 PrintDocument1.Dispose();
 		}
 
         /// <summary>
@@ -281,6 +280,7 @@ namespace HydrologyVA
 
             }
             PrintDialog1.Dispose();
+            PrintDocument1.Dispose();
 
         }
 
@@ -305,6 +305,7 @@ namespace HydrologyVA
 				e.Graphics.DrawLine(Pens.Black, 50, 220, 800, 220);
 
 				// draw for each item
+				fPrintFont.Dispose();
 				fPrintFont=new Font("AtxtIAl", 11);
 				e.Graphics.DrawString("SUB AREA DESCRIPTION", fPrintFont, Brushes.Black, 100, 240);
 				e.Graphics.DrawString(dataGridView1.Columns[2].HeaderText, fPrintFont, Brushes.Black, 500, 240);
@@ -338,6 +339,7 @@ namespace HydrologyVA
                 e.Graphics.DrawString("Peak Discharge Region", fPrintFont, Brushes.Black, 100, 640);
                 e.Graphics.DrawString(txtRegion.Text, fPrintFont, Brushes.Black, 400, 640);
 
+                fPrintFont.Dispose();
                 fPrintFont = new Font("AA_IAl", 10);
 				e.Graphics.DrawString("Frequency", fPrintFont, Brushes.Black, 100, 700);
 				e.Graphics.DrawString("Regression", fPrintFont, Brushes.Black, 200, 700);
@@ -395,25 +397,28 @@ namespace HydrologyVA
 				e.Graphics.DrawString("COPYRIGHT 2014; OBVOTRO, INC.", fPrintFont, Brushes.Black, 100, 1020);
 				e.Graphics.DrawString("PAGE 01 ",fPrintFont, Brushes.Black, 700, 1020);
 
+				fPrintFont.Dispose();
 				fPrintFont=new Font("AtxtIAl", 11);
 
-				// create a rectangle to enclose the items
+				// create a rectangle to enclose the items: a letter page with half-inch margins, whose
+				// sides meet the rules drawn from 50 to 800
 				int leftMargin, rightMargin, topMargin, bottomMargin;
-				int width=this.Width, height=this.Height;
+				int width=850, height=1100;
 
-				leftMargin=this.Left;
-				rightMargin=this.Right;
-				topMargin=this.Top;
-				bottomMargin=this.Bottom;
+				leftMargin=50;
+				rightMargin=50;
+				topMargin=50;
+				bottomMargin=50;
 
 				Rectangle rect = new Rectangle(leftMargin, topMargin, width-leftMargin-rightMargin,height-bottomMargin-topMargin);
 				e.Graphics.DrawRectangle(Pens.Black, rect);
+				fPrintFont.Dispose();
 
 
 			 }
 			 catch (Exception err)
 			 {
-				 MessageBox.Show("Print Error!",err.Message);
+				 MessageBox.Show(err.Message, "Print Error!");
 			 }
  		    		
 		}
@@ -684,7 +689,7 @@ namespace HydrologyVA
                 strRI2 = txtRI2.Text;
 
 
-                for (int k = 0; k < 9; k++)
+                for (int k = 0; k < 10; k++)
                 {
                     Rareas[k] = 0.0;
                 }
@@ -732,7 +737,7 @@ namespace HydrologyVA
             }
             catch (Exception er)
             {
-                MessageBox.Show("Area Data Error!", er.Message);
+                MessageBox.Show(er.Message, "Area Data Error!");
             }
 
         }
@@ -745,8 +750,8 @@ namespace HydrologyVA
         }
 
         /// <summary>
-        /// The grid may reuse the same editing TextBox, so this handler can be attached more than
-        /// once. tb_KeyPress gives the same result however often it runs.
+        /// The grid may reuse the same editing TextBox, so tb_KeyPress is taken off before it is
+        /// attached, and the box holds it once.
         /// </summary>
         private void dataGridView1_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
@@ -755,6 +760,7 @@ namespace HydrologyVA
             {
                 TextBox tb = e.Control as TextBox;
 
+                tb.KeyPress -= new KeyPressEventHandler(tb_KeyPress);
                 tb.KeyPress += new KeyPressEventHandler(tb_KeyPress);
 
             }

@@ -430,7 +430,7 @@ namespace HydrologyVA
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show("Compute Urban Discharge Error!", ex.Message);
+				MessageBox.Show(ex.Message, "Compute Urban Discharge Error!");
 			}
 		}
 

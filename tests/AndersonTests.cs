@@ -75,7 +75,7 @@ namespace HydrologyVA.Tests
         {
             frmAnderson form = Ui.Show<frmAnderson>();
             Ui.Rows(form, "A_sapts", new[] { "Woods", "12ab", "1" });
-            Assert.Equal(new[] { "Area Data Error!" }, Ui.Dialogs(() => Ui.Click(form, "btnAccept")));
+            Assert.Equal(new[] { "Area Data Error!: " + Ui.BadNumber }, Ui.Dialogs(() => Ui.Click(form, "btnAccept")));
             Assert.Equal(new[] { "", "", "", "", "" }, Ui.Texts(form, "A_saT", "A_IAT", "A_TA", "txtpercentIA", "txtK"));
             form.Close();
         }

@@ -59,13 +59,13 @@ namespace HydrologyVA.Tests
         {
             frmSnyder form = Ui.Show<frmSnyder>();
             Ui.Rows(form, "txtRCApts", new[] { "Woods", "4o0", "" });
-            Assert.Equal(new[] { "Area Data Error!" }, Ui.Dialogs(() => Ui.Click(form, "btnAccept")));
+            Assert.Equal(new[] { "Area Data Error!: " + Ui.BadNumber }, Ui.Dialogs(() => Ui.Click(form, "btnAccept")));
             Assert.Equal(new[] { "", "", "" }, Ui.Texts(form, "RareaT", "txtAreaSqM", "txtIApercent"));
 
             Ui.Get<System.Windows.Forms.TextBox>(form, "txtMeanSlope").Text = "";
             foreach (string box in new[] { "txtBasinL", "txtChannelh1", "txtMannings", "txtSewered" })
                 Ui.Type(form, box, "1");
-            Assert.Equal(new[] { "Compute Tc Error!" }, Ui.Dialogs(() => Ui.Click(form, "btnTC")));
+            Assert.Equal(new[] { "Compute Tc Error!: " + Ui.BadNumber }, Ui.Dialogs(() => Ui.Click(form, "btnTC")));
             form.Close();
         }
 

@@ -19,6 +19,11 @@ namespace HydrologyVA.Tests
     {
         const BindingFlags Members = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
+        /// <summary>
+        /// The message of the FormatException that a box without a number gives.
+        /// </summary>
+        public const string BadNumber = "Input string was not in a correct format.";
+
         public static T Show<T>() where T : Form, new()
         {
             T form = new T();
@@ -93,7 +98,8 @@ namespace HydrologyVA.Tests
 
         /// <summary>
         /// Runs act; each form it opens is handed to answer, then closed. Returns what was opened:
-        /// a message box by its message, any other form by its class name.
+        /// a message box by its message, after its caption and ": " where it has one, any other
+        /// form by its class name.
         /// </summary>
         public static List<string> Dialogs(Action act, Action<Form> answer = null)
         {
@@ -108,7 +114,8 @@ namespace HydrologyVA.Tests
                     timer.Stop();
                     known.Add(f);
                     FieldInfo message = f.GetType().GetField("msgbox_text", Members);
-                    opened.Add(message != null ? (string)message.GetValue(f) : f.GetType().Name);
+                    string text = message != null ? (string)message.GetValue(f) : f.GetType().Name;
+                    opened.Add(message != null && f.Text != "" ? f.Text + ": " + text : text);
                     try
                     {
                         if (message == null && answer != null)

@@ -114,7 +114,7 @@ namespace HydrologyVA.Tests
                     errors = Ui.Dialogs(() => Ui.Click(f, "btnCompute")).ToArray();
                     urban = Ui.Texts(f, "txtUQ2", "txtUQ10", "txtUQ25", "txtUQ50", "txtUQ100");
                 });
-                Assert.Equal(new[] { "Compute Urban Discharge Error!" }, errors);
+                Assert.Equal(new[] { "Compute Urban Discharge Error!: " + Ui.BadNumber }, errors);
                 Assert.Equal(new[] { "", "", "", "", "" }, urban);
                 form.Close();
             }
