@@ -305,10 +305,13 @@ namespace HydrologyVA
 
 		private void txtLft_Leave(object sender, EventArgs e)
 		{
-			// A blank entry becomes "0", but Lft and txtLmi keep their previous values.
+			// A blank entry becomes "0", and so do Lft and txtLmi.
 			if (txtLft.Text == "")
 			{
 				txtLft.Text = 0.ToString();
+				Lft = 0.0;
+				Lmile = 0.0;
+				txtLmi.Text = Lmile.ToString("0.000");
 				return;
 			}
 			Lft = Convert.ToDouble(txtLft.Text);

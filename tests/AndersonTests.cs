@@ -58,7 +58,7 @@ namespace HydrologyVA.Tests
         }
 
         [Fact]
-        public void Elevations_left_before_the_channel_distance_wait_for_it()
+        public void Slope_waits_for_the_channel_distance_and_a_cleared_distance_is_0()
         {
             frmAnderson form = Ui.Show<frmAnderson>();
             Ui.Type(form, "txtEL1", "500");
@@ -67,6 +67,9 @@ namespace HydrologyVA.Tests
             Ui.Type(form, "txtLft", "26400");
             Ui.Click(form, "button1");
             Assert.Equal(new[] { "5.000", "12.800" }, Ui.Texts(form, "txtLmi", "txtSlope"));
+            // A cleared distance is 0 in both boxes, not the last length in miles.
+            Ui.Type(form, "txtLft", "");
+            Assert.Equal(new[] { "0", "0.000" }, Ui.Texts(form, "txtLft", "txtLmi"));
             form.Close();
         }
 
