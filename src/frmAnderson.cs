@@ -494,7 +494,7 @@ namespace HydrologyVA
 			try
 			{
 				int num = 0;
-				Font font = new Font("AA_IAl", 11f);
+				Font font = new Font("Arial", 11f);
 				num = 0;
 				e.Graphics.DrawString("DISCHARGE ANALYSIS", font, Brushes.Black, 350f, 100f);
 				e.Graphics.DrawString("ANDERSON METHOD", font, Brushes.Black, 350f, 120f);
@@ -502,7 +502,7 @@ namespace HydrologyVA
 				e.Graphics.DrawString(txtUnits.Text, font, Brushes.Black, 450f, 140f);
 				e.Graphics.DrawString("INPUT DATA", font, Brushes.Black, 350f, 160f);
 				font.Dispose();
-				font = new Font("AtxtIAl", 11f);
+				font = new Font("Arial", 11f);
 				e.Graphics.DrawString("SUB AREA DESCRIPTION", font, Brushes.Black, 100f, 200f);
 				e.Graphics.DrawString(dataGridView1.Columns[2].HeaderText, font, Brushes.Black, 355f, 200f);
 				e.Graphics.DrawString(dataGridView1.Columns[3].HeaderText, font, Brushes.Black, 455f, 200f);
@@ -572,7 +572,7 @@ namespace HydrologyVA
 				// single page.
 				e.Graphics.DrawString("PAGE " + (num + 1), font, Brushes.Black, 700f, 1000f);
 				font.Dispose();
-				font = new Font("AtxtIAl", 11f);
+				font = new Font("Arial", 11f);
 				// The border: a letter page with half-inch margins, whose sides meet the rules drawn
 				// from 50 to 800.
 				int left = 50;

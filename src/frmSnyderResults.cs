@@ -673,7 +673,7 @@ namespace HydrologyVA
 			Rectangle rect;
 			//Print data
 
-			Font printFont = new Font("AA_IAl", 11.0f);
+			Font printFont = new Font("Arial", 11.0f);
 			pageno = 0;
 
 			e.Graphics.DrawString("DISCHARGE ANALYSIS", printFont, Brushes.Black, 350, 100);
@@ -687,7 +687,7 @@ namespace HydrologyVA
 
 			printFont.Dispose();
 			//Column Headings
-			printFont = new Font("AtxtIAl", 11.0f);
+			printFont = new Font("Arial", 11.0f);
 			e.Graphics.DrawString("SUB AREA DESCRIPTION", printFont, Brushes.Black, 100, 180);
 			e.Graphics.DrawString("AREA", printFont, Brushes.Black, 450, 180);
 			if (frmSnyder.selunits == "English")
@@ -918,7 +918,7 @@ namespace HydrologyVA
 			e.Graphics.DrawString("PAGE " + (pageno + 1), printFont, Brushes.Black, 700, 1010);
 
 			printFont.Dispose();
-			printFont = new Font("AtxtIAl", 11.0f);
+			printFont = new Font("Arial", 11.0f);
 			// The border: a letter page with half-inch margins, whose sides meet the rules.
 			rect = new Rectangle(50, 50, 750, 1000);
 			e.Graphics.DrawRectangle(Pens.Black, rect);

@@ -292,7 +292,7 @@ namespace HydrologyVA
 			 try
 			 {
 
-				Font fPrintFont = new  Font("AA_IAl", 11);
+				Font fPrintFont = new  Font("Arial", 11);
 				e.Graphics.DrawString("DISCHARGE ANALYSIS",fPrintFont, Brushes.Black, 350, 100);
 				e.Graphics.DrawString("USGS REGRESSION METHOD", fPrintFont, Brushes.Black, 325, 120);
                 e.Graphics.DrawString("UNITS:  ", fPrintFont, Brushes.Black, 350, 140);
@@ -306,7 +306,7 @@ namespace HydrologyVA
 
 				// draw for each item
 				fPrintFont.Dispose();
-				fPrintFont=new Font("AtxtIAl", 11);
+				fPrintFont=new Font("Arial", 11);
 				e.Graphics.DrawString("SUB AREA DESCRIPTION", fPrintFont, Brushes.Black, 100, 240);
 				e.Graphics.DrawString(dataGridView1.Columns[2].HeaderText, fPrintFont, Brushes.Black, 500, 240);
 
@@ -340,7 +340,7 @@ namespace HydrologyVA
                 e.Graphics.DrawString(txtRegion.Text, fPrintFont, Brushes.Black, 400, 640);
 
                 fPrintFont.Dispose();
-                fPrintFont = new Font("AA_IAl", 10);
+                fPrintFont = new Font("Arial", 10);
 				e.Graphics.DrawString("Frequency", fPrintFont, Brushes.Black, 100, 700);
 				e.Graphics.DrawString("Regression", fPrintFont, Brushes.Black, 200, 700);
 				e.Graphics.DrawString ("Regression",fPrintFont, Brushes.Black, 350, 700);
@@ -398,7 +398,7 @@ namespace HydrologyVA
 				e.Graphics.DrawString("PAGE 01 ",fPrintFont, Brushes.Black, 700, 1020);
 
 				fPrintFont.Dispose();
-				fPrintFont=new Font("AtxtIAl", 11);
+				fPrintFont=new Font("Arial", 11);
 
 				// create a rectangle to enclose the items: a letter page with half-inch margins, whose
 				// sides meet the rules drawn from 50 to 800
