@@ -572,7 +572,6 @@ namespace HydrologyVA
 				// single page.
 				e.Graphics.DrawString("PAGE " + (num + 1), font, Brushes.Black, 700f, 1000f);
 				font.Dispose();
-				font = new Font("Arial", 11f);
 				// The border: a letter page with half-inch margins, whose sides meet the rules drawn
 				// from 50 to 800.
 				int left = 50;
@@ -585,7 +584,6 @@ namespace HydrologyVA
 				int height2 = 1100;
 				Rectangle oRectangle = new Rectangle(left, top, width2 - left - right, height2 - bottom - top);
 				e.Graphics.DrawRectangle(Pens.Black, oRectangle);
-				font.Dispose();
 			}
 			catch (Exception ex)
 			{

@@ -918,11 +918,9 @@ namespace HydrologyVA
 			e.Graphics.DrawString("PAGE " + (pageno + 1), printFont, Brushes.Black, 700, 1010);
 
 			printFont.Dispose();
-			printFont = new Font("Arial", 11.0f);
 			// The border: a letter page with half-inch margins, whose sides meet the rules.
 			rect = new Rectangle(50, 50, 750, 1000);
 			e.Graphics.DrawRectangle(Pens.Black, rect);
-			printFont.Dispose();
 
 		}
 

@@ -398,7 +398,6 @@ namespace HydrologyVA
 				e.Graphics.DrawString("PAGE 01 ",fPrintFont, Brushes.Black, 700, 1020);
 
 				fPrintFont.Dispose();
-				fPrintFont=new Font("Arial", 11);
 
 				// create a rectangle to enclose the items: a letter page with half-inch margins, whose
 				// sides meet the rules drawn from 50 to 800
@@ -412,7 +411,6 @@ namespace HydrologyVA
 
 				Rectangle rect = new Rectangle(leftMargin, topMargin, width-leftMargin-rightMargin,height-bottomMargin-topMargin);
 				e.Graphics.DrawRectangle(Pens.Black, rect);
-				fPrintFont.Dispose();
 
 
 			 }
