@@ -308,7 +308,7 @@ namespace HydrologyVA
 			// A blank entry becomes "0", and so do Lft and txtLmi.
 			if (txtLft.Text == "")
 			{
-				txtLft.Text = 0.ToString();
+				txtLft.Text = "0";
 				Lft = 0.0;
 				Lmile = 0.0;
 				txtLmi.Text = Lmile.ToString("0.000");
@@ -332,7 +332,7 @@ namespace HydrologyVA
 		{
 			if (txtEL2.Text == "")
 			{
-				txtEL2.Text = 0.ToString();
+				txtEL2.Text = "0";
 				return;
 			}
 			EL2 = Convert.ToDouble(txtEL2.Text);
@@ -352,37 +352,37 @@ namespace HydrologyVA
 
 		private void cmdA_Q_Click(object sender, EventArgs e)
 		{
-			double[] array = new double[6];
-			double[] array2 = new double[6];
+			double[] ruralRatio = new double[6];
+			double[] imperviousRatio = new double[6];
 			try
 			{
 				// Freq, FFR and QF share index order with the six text boxes and the six printed
 				// rows. Freq is filled only here, so printing before computing shows zeros.
 				Freq[0] = 2.33;
-				array[0] = 1.0;
-				array2[0] = 1.0;
+				ruralRatio[0] = 1.0;
+				imperviousRatio[0] = 1.0;
 				Freq[1] = 5.0;
-				array[1] = 1.65;
-				array2[1] = 1.24;
+				ruralRatio[1] = 1.65;
+				imperviousRatio[1] = 1.24;
 				Freq[2] = 10.0;
-				array[2] = 2.2;
-				array2[2] = 1.45;
+				ruralRatio[2] = 2.2;
+				imperviousRatio[2] = 1.45;
 				Freq[3] = 25.0;
-				array[3] = 3.3;
-				array2[3] = 1.8;
+				ruralRatio[3] = 3.3;
+				imperviousRatio[3] = 1.8;
 				Freq[4] = 50.0;
-				array[4] = 4.4;
-				array2[4] = 2.0;
+				ruralRatio[4] = 4.4;
+				imperviousRatio[4] = 2.0;
 				Freq[5] = 100.0;
-				array[5] = 5.5;
-				array2[5] = 2.2;
+				ruralRatio[5] = 5.5;
+				imperviousRatio[5] = 2.2;
 				for (int i = 0; i < 6; i++)
 				{
-					// Flood frequency ratio blends the rural coefficient (array) toward 2.5 × the
-					// second coefficient (array2) in proportion to I, then divides by K. Example
+					// Flood frequency ratio blends the rural ratio toward 2.5 × the ratio of a fully
+					// impervious basin in proportion to I, then divides by K. Example
 					// at I = 20, K = 1.30: 2.33 yr gives (1 + 0.2·1.5)/1.3 = 1.00, and 100 yr
 					// gives (5.5 + 0.2·0)/1.3 = 4.23.
-					FFR[i] = (array[i] + 0.01 * percentIA * (2.5 * array2[i] - array[i])) / Kvalue;
+					FFR[i] = (ruralRatio[i] + 0.01 * percentIA * (2.5 * imperviousRatio[i] - ruralRatio[i])) / Kvalue;
 					// Discharge for each interval is 230 · K · FFR · A^0.82 · T^-0.48. K cancels
 					// against the division in FFR, so Q depends on the numerator only. Dividing by
 					// conv twice turns sq km into sq mi, and Qconv turns cfs into cms. Example: A
@@ -493,9 +493,8 @@ namespace HydrologyVA
 		{
 			try
 			{
-				int num = 0;
+				int pageno = 0;
 				Font font = new Font("Arial", 11f);
-				num = 0;
 				e.Graphics.DrawString("DISCHARGE ANALYSIS", font, Brushes.Black, 350f, 100f);
 				e.Graphics.DrawString("ANDERSON METHOD", font, Brushes.Black, 350f, 120f);
 				e.Graphics.DrawString("UNITS:  ", font, Brushes.Black, 350f, 140f);
@@ -506,17 +505,17 @@ namespace HydrologyVA
 				e.Graphics.DrawString("SUB AREA DESCRIPTION", font, Brushes.Black, 100f, 200f);
 				e.Graphics.DrawString(dataGridView1.Columns[2].HeaderText, font, Brushes.Black, 355f, 200f);
 				e.Graphics.DrawString(dataGridView1.Columns[3].HeaderText, font, Brushes.Black, 455f, 200f);
-				int num2 = 220;
+				int ypos = 220;
 				for (int i = 0; i < Apts; i++)
 				{
 					// Only checked rows print, 20 units apart from 220. Ten rows end at 400, above
 					// the totals at 440.
 					if (Convert.ToBoolean(dataGridView1.Rows[i].Cells[0].EditedFormattedValue))
 					{
-						e.Graphics.DrawString(Convert.ToString(dataGridView1.Rows[i].Cells[1].Value), font, Brushes.Black, 100f, num2);
-						e.Graphics.DrawString(Convert.ToString(dataGridView1.Rows[i].Cells[2].Value), font, Brushes.Black, 355f, num2);
-						e.Graphics.DrawString(Convert.ToString(dataGridView1.Rows[i].Cells[3].Value), font, Brushes.Black, 455f, num2);
-						num2 += 20;
+						e.Graphics.DrawString(Convert.ToString(dataGridView1.Rows[i].Cells[1].Value), font, Brushes.Black, 100f, ypos);
+						e.Graphics.DrawString(Convert.ToString(dataGridView1.Rows[i].Cells[2].Value), font, Brushes.Black, 355f, ypos);
+						e.Graphics.DrawString(Convert.ToString(dataGridView1.Rows[i].Cells[3].Value), font, Brushes.Black, 455f, ypos);
+						ypos += 20;
 					}
 				}
 				e.Graphics.DrawString(Label23.Text, font, Brushes.Black, 100f, 440f);
@@ -557,20 +556,20 @@ namespace HydrologyVA
 				e.Graphics.DrawString("Recurrence Interval (Yr)", font, Brushes.Black, 100f, 820f);
 				e.Graphics.DrawString("Flood Frequency Ratio", font, Brushes.Black, 335f, 820f);
 				e.Graphics.DrawString(Label16.Text, font, Brushes.Black, 550f, 820f);
-				int num3 = 820;
+				int resultYpos = 820;
 				// Six result rows fall at 840 to 940, above the rule at 980.
 				for (int j = 1; j < 7; j++)
 				{
-					num3 += 20;
-					e.Graphics.DrawString(Freq[j - 1].ToString(ileng), font, Brushes.Black, 100f, num3);
-					e.Graphics.DrawString(FFR[j - 1].ToString(ileng), font, Brushes.Black, 335f, num3);
-					e.Graphics.DrawString(QF[j - 1].ToString(ileng), font, Brushes.Black, 550f, num3);
+					resultYpos += 20;
+					e.Graphics.DrawString(Freq[j - 1].ToString(ileng), font, Brushes.Black, 100f, resultYpos);
+					e.Graphics.DrawString(FFR[j - 1].ToString(ileng), font, Brushes.Black, 335f, resultYpos);
+					e.Graphics.DrawString(QF[j - 1].ToString(ileng), font, Brushes.Black, 550f, resultYpos);
 				}
 				e.Graphics.DrawLine(Pens.Black, 50, 980, 800, 980);
 				e.Graphics.DrawString("COPYRIGHT 2014; OBVOTRO, INC.", font, Brushes.Black, 50f, 1000f);
-				// num never changes and HasMorePages is never set, so the report is always a
+				// pageno never changes and HasMorePages is never set, so the report is always a
 				// single page.
-				e.Graphics.DrawString("PAGE " + (num + 1), font, Brushes.Black, 700f, 1000f);
+				e.Graphics.DrawString("PAGE " + (pageno + 1), font, Brushes.Black, 700f, 1000f);
 				font.Dispose();
 				// The border: a letter page with half-inch margins, whose sides meet the rules drawn
 				// from 50 to 800.
@@ -580,9 +579,7 @@ namespace HydrologyVA
 				int bottom = 50;
 				int width = 850;
 				int height = 1100;
-				int width2 = 850;
-				int height2 = 1100;
-				Rectangle oRectangle = new Rectangle(left, top, width2 - left - right, height2 - bottom - top);
+				Rectangle oRectangle = new Rectangle(left, top, width - left - right, height - bottom - top);
 				e.Graphics.DrawRectangle(Pens.Black, oRectangle);
 			}
 			catch (Exception ex)
@@ -595,7 +592,7 @@ namespace HydrologyVA
 		{
 			if (txtEL1.Text == "")
 			{
-				txtEL1.Text = 0.ToString();
+				txtEL1.Text = "0";
 				return;
 			}
 			EL1 = Convert.ToDouble(txtEL1.Text);
@@ -612,8 +609,8 @@ namespace HydrologyVA
 			// printed until Accept is clicked again.
 			if (dataGridView1.Columns[e.ColumnIndex].Name == "CheckBoxes")
 			{
-				bool flag = Convert.ToBoolean(dataGridView1.CurrentCell.EditedFormattedValue);
-				if (flag)
+				bool cbxstate = Convert.ToBoolean(dataGridView1.CurrentCell.EditedFormattedValue);
+				if (cbxstate)
 				{
 					dataGridView1.CurrentRow.Cells[1].ReadOnly = false;
 					dataGridView1.CurrentRow.Cells[2].ReadOnly = false;
