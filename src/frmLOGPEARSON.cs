@@ -15,12 +15,12 @@ namespace HydrologyVA
 		private ComboBox USGSsiteID;
 		private TextBox txtCm;
 		private PictureBox pbox0;
-		private Button btnResults;
+		private Button btnExit;
 		private Button btn_Analyze;
-		private string value;
-		private string val1;
-		private string val2;
-		private string val3;
+		private string site;
+		private string siteID;
+		private string siteName;
+		private string skew;
 
 		protected override void Dispose(bool disposing)
 		{
@@ -40,7 +40,7 @@ namespace HydrologyVA
             this.USGSsiteID = new System.Windows.Forms.ComboBox();
             this.txtCm = new System.Windows.Forms.TextBox();
             this.pbox0 = new System.Windows.Forms.PictureBox();
-            this.btnResults = new System.Windows.Forms.Button();
+            this.btnExit = new System.Windows.Forms.Button();
             this.btn_Analyze = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.pbox0)).BeginInit();
             this.SuspendLayout();
@@ -692,16 +692,16 @@ namespace HydrologyVA
             this.pbox0.TabStop = false;
             this.pbox0.Click += new System.EventHandler(this.pbox0_Click);
             // 
-            // btnResults
+            // btnExit
             // 
-            this.btnResults.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnResults.Location = new System.Drawing.Point(332, 168);
-            this.btnResults.Name = "btnResults";
-            this.btnResults.Size = new System.Drawing.Size(93, 23);
-            this.btnResults.TabIndex = 3;
-            this.btnResults.Text = "EXIT";
-            this.btnResults.UseVisualStyleBackColor = true;
-            this.btnResults.Click += new System.EventHandler(this.btnResults_Click);
+            this.btnExit.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnExit.Location = new System.Drawing.Point(332, 168);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(93, 23);
+            this.btnExit.TabIndex = 3;
+            this.btnExit.Text = "EXIT";
+            this.btnExit.UseVisualStyleBackColor = true;
+            this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
             // btn_Analyze
             // 
@@ -719,7 +719,7 @@ namespace HydrologyVA
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(616, 225);
-            this.Controls.Add(this.btnResults);
+            this.Controls.Add(this.btnExit);
             this.Controls.Add(this.btn_Analyze);
             this.Controls.Add(this.pbox0);
             this.Controls.Add(this.USGSsiteID);
@@ -753,11 +753,10 @@ namespace HydrologyVA
 			// Seeds the fields from the designer defaults, because the change handlers are
 			// attached after those values are set and do not fire for them. Substring(0, 8) fits
 			// only this 8-digit default.
-			this.value = this.val1 = this.val2 = this.val3 = "";
-			this.value = "01484800 Guy Creek near Nassawadox, Va.";
-			this.val1 = value.Substring(0, 8);
-			this.val2 = value.Substring(9);
-			this.val3 = "0.50";
+			this.site = "01484800 Guy Creek near Nassawadox, Va.";
+			this.siteID = site.Substring(0, 8);
+			this.siteName = site.Substring(9);
+			this.skew = "0.50";
 		}
 
 		private void pbox0_Click(System.Object sender, System.EventArgs e)
@@ -767,7 +766,7 @@ namespace HydrologyVA
 			skf.Dispose();
 		}
 
-		private void btnResults_Click(object sender, EventArgs e)
+		private void btnExit_Click(object sender, EventArgs e)
 		{
 			this.Close();
 		}
@@ -782,17 +781,15 @@ namespace HydrologyVA
 
             try
 			{
-                bool returnval = swlib.OpenXLReport("LP3CALCULATOR.xlr");
-                
                 // If the report did not open, no cells are written.
-                if(!returnval){
+                if(!swlib.OpenXLReport("LP3CALCULATOR.xlr")){
 			       return;
 				}
 
 				//set output cells
-                swlib.SetXLCell(2, 3, val2);
-				swlib.SetXLCell(3, 2, val1);
-				swlib.SetXLCell(16, 12, val3);
+                swlib.SetXLCell(2, 3, siteName);
+				swlib.SetXLCell(3, 2, siteID);
+				swlib.SetXLCell(16, 12, skew);
 
                 swlib.UserControlXLReport();
 
@@ -810,17 +807,18 @@ namespace HydrologyVA
 
 		private void USGSsiteID_SelectedIndexChanged(System.Object sender, System.EventArgs e)
 		{
-			this.value = this.USGSsiteID.Text;
+			this.site = this.USGSsiteID.Text;
 			// Split at the first space, since site IDs have 8 or 10 digits: "0163626650 Manassas
-			// Run..." gives val1 "0163626650". The blank list entries give empty val1 and val2.
-			int split = value.IndexOf(' ');
-			this.val1 = split < 0 ? value : value.Substring(0, split);
-			this.val2 = split < 0 ? "" : value.Substring(split + 1);
+			// Run..." gives siteID "0163626650". The blank list entries give empty siteID and
+			// siteName.
+			int split = site.IndexOf(' ');
+			this.siteID = split < 0 ? site : site.Substring(0, split);
+			this.siteName = split < 0 ? "" : site.Substring(split + 1);
 		}
 
 		private void txtCm_TextChanged(System.Object sender, System.EventArgs e)
 		{
-			this.val3 = this.txtCm.Text;
+			this.skew = this.txtCm.Text;
 		}
 
 		private void validatedecimal(object sender, KeyEventArgs e)
