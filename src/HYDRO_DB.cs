@@ -80,9 +80,7 @@ namespace HydrologyVA
             // database file must sit beside the executable.
             string targetRFdb = Path.Combine(Application.StartupPath, "VATR55STORM.rfdb");
 
-            string myquery=null;
-            myquery = "";
-            myquery = "SELECT YEAR1, YEAR2, YEAR5, YEAR10, YEAR25, YEAR50, YEAR100, YEAR500  FROM STORMDATA WHERE COUNTY_NAME = @county";
+            string myquery = "SELECT YEAR1, YEAR2, YEAR5, YEAR10, YEAR25, YEAR50, YEAR100, YEAR500  FROM STORMDATA WHERE COUNTY_NAME = @county";
 
             SQLiteConnection tempDB = new SQLiteConnection();
             tempDB.ConnectionString = "Data Source="+targetRFdb;
@@ -139,9 +137,7 @@ namespace HydrologyVA
 
             string targetRFdb = Path.Combine(Application.StartupPath, "VARMSTORM.rfdb");
 
-            string myquery = null;
-            myquery = "";
-            myquery = "SELECT YEAR1B, YEAR1D, YEAR1E, YEAR2B, YEAR2D, YEAR2E, YEAR5B, YEAR5D, YEAR5E, YEAR10B, YEAR10D, YEAR10E, " +
+            string myquery = "SELECT YEAR1B, YEAR1D, YEAR1E, YEAR2B, YEAR2D, YEAR2E, YEAR5B, YEAR5D, YEAR5E, YEAR10B, YEAR10D, YEAR10E, " +
                 "                                     YEAR25B, YEAR25D, YEAR25E, YEAR10B,YEAR50B, YEAR50D, YEAR50E, YEAR100B, YEAR100D, YEAR100E  FROM STORMDATA " +
                 "                                     WHERE NOAA_STATION = @station";
 
