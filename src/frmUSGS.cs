@@ -768,13 +768,13 @@ namespace HydrologyVA
         private void tb_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Only the area column (index 2 and up) is filtered; descriptions are free text.
-            // Digits, '.' and backspace (8) are allowed. Several dots or pasted text still get
+            // Digits, '.' and backspace are allowed. Several dots or pasted text still get
             // through and fail later in ACCEPT.
             if (dataGridView1.CurrentCell.ColumnIndex >= 2)
             {
 
 
-                if (!Char.IsDigit(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != 8)
+                if (!Char.IsDigit(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != (char)Keys.Back)
                 {
 
                     e.Handled = true;
